@@ -120,7 +120,7 @@ namespace Infragistics.Windows.DockManager
     }
 
     /// <summary>
-    /// Shows its Header above its Content
+    /// Shows its Header above its Content, in the theme's look for a HeaderedContentControl
     /// </summary>
     public class ContentPane : HeaderedContentControl
     {
