@@ -82,15 +82,11 @@ namespace UnPinnedTabArea
                     //Put the pane back in its original split pane
                     if (contentPane.SerializationId.Contains("Pane1"))
                     {
-                        // Clearing first keeps the target split pane holding exactly this one
-                        // pane, dropping anything docked there since.
-                        SplitDetail1.Panes.Clear();
                         SplitDetail1.Panes.Add(contentPane);
                     }                    
                     // Contains, not equality, so any id that includes this text also lands here.
                     if (contentPane.SerializationId.Contains("Pane2"))
                     {
-			SplitDetail2.Panes.Clear();
                         SplitDetail2.Panes.Add(contentPane);
                     }                   
                 }
